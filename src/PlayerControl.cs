@@ -1,0 +1,6 @@
+using UnityEngine.Networking;
+
+public class PlayerControl : NetworkBehaviour
+{
+    public bool team1;
+}
